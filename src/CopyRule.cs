@@ -1,0 +1,10 @@
+namespace iTransferContactSms
+{
+    public enum CopyRule
+    {
+        Prompt,
+        AutoRename,
+        Replace,
+        Skip
+    }
+}

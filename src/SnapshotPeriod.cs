@@ -1,0 +1,9 @@
+namespace iTransferContactSms
+{
+    public enum SnapshotPeriod
+    {
+        Day,
+        Week,
+        Month
+    }
+}
