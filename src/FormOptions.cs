@@ -28,7 +28,7 @@ namespace iTransferContactSms
                 cmbLanguage.Items.Add(language);
             }
             // If the saved language is not among those listed, the combo box is left with no
-            // selection. The same applies to the skin below.
+            // selection, and btnOk_Click keeps the saved one. The same applies to the skin below.
             cmbLanguage.SelectedItem = _config.Language;
 
             //Skin
@@ -123,8 +123,8 @@ namespace iTransferContactSms
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
-            _config.Language = cmbLanguage.SelectedItem.ToString();
-            _config.Skin = cmbSkin.SelectedItem.ToString();
+            _config.Language = cmbLanguage.SelectedItem?.ToString() ?? _config.Language;
+            _config.Skin = cmbSkin.SelectedItem?.ToString() ?? _config.Skin;
             _config.ShowExportFinishedMessageBox = cbShowExportFinishedMessageBox.Checked;
             _config.AutoUpdate = cbAutoUpdate.Checked;
 

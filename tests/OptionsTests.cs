@@ -165,5 +165,14 @@ public class OptionsTests : IDisposable
         Find<TextBox>("tbSnapshotSpan").Text = "five";
         Find<Button>("btnOk").PerformClick();
         Assert.Equal(5, _config.SnapshotSpan);
+
+        // A saved language and skin that aren't listed leave their lists unselected; OK keeps them.
+        _form.Dispose();
+        _config.Language = "Klingon";
+        _config.Skin = "Missing";
+        Open();
+        Find<Button>("btnOk").PerformClick();
+        Assert.Equal("Klingon", _config.Language);
+        Assert.Equal("Missing", _config.Skin);
     }
 }
